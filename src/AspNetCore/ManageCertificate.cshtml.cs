@@ -1,3 +1,4 @@
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCore.Views_Master_ManageCertificate), @"mvc.1.0.view", @"/Views/Master/ManageCertificate.cshtml")]
 #pragma checksum "/Views/Master/ManageCertificate.cshtml" "{ff1816ec-aa5e-4d10-87f7-6f4963833460}" "617572a2d076bd8b570731085b16f8f181490264"
 namespace AspNetCore
 {

@@ -11,6 +11,7 @@ using Microsoft.AspNetCore.Mvc.ViewFeatures;
 using Microsoft.AspNetCore.Razor.Runtime.TagHelpers;
 using Microsoft.AspNetCore.Razor.TagHelpers;
 
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCore.Views_Setup_Campaigns), @"mvc.1.0.view", @"/Views/Setup/Campaigns.cshtml")]
 namespace AspNetCore
 {
     public class Views_Setup_Campaigns : RazorPage<object>

@@ -1,3 +1,4 @@
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCore.Views_Shared__AfterQuotePopup), @"mvc.1.0.view", @"/Views/Shared/_AfterQuotePopup.cshtml")]
 namespace AspNetCore
 {
     #line hidden

@@ -1,3 +1,4 @@
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCore.Views_Shared__HLTAfterQuotePopup), @"mvc.1.0.view", @"/Views/Shared/_HLTAfterQuotePopup.cshtml")]
 namespace AspNetCore
 {
     #line hidden

@@ -1,3 +1,4 @@
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCore.Views_User_MyProfile), @"mvc.1.0.view", @"/Views/User/MyProfile.cshtml")]
 #pragma warning disable 1591
 
 namespace AspNetCore

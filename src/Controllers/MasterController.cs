@@ -1,0 +1,12 @@
+using Microsoft.AspNetCore.Mvc;
+
+namespace CRMSolution.Controllers
+{
+    public class MasterController : Controller
+    {
+        public IActionResult ManageCertificate()
+        {
+            return View();
+        }
+    }
+}

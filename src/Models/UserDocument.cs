@@ -1,0 +1,12 @@
+namespace CRMSolution.Models
+{
+    /// <summary>One upload a user and DocType: Certificate, Cheque, PANCard, AadharCardFront,
+    /// AadharCardBack, TandC or GST. A new upload of the same type replaces the old one.</summary>
+    public class UserDocument
+    {
+        public int UserId { get; set; }
+        public string DocType { get; set; }
+        public string Path { get; set; }
+        public DateTime UploadedOn { get; set; }
+    }
+}

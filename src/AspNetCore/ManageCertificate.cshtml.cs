@@ -129,7 +129,7 @@ namespace AspNetCore
                         <button type=""button"" ng-click=""Decre");
                 // Joins with the end of the previous literal to form one ng-click value. Check
                 // both halves together when renaming the footer handler.
-                WriteLiteral(@"ateFooter()"">
+                WriteLiteral(@"aseFooter()"">
                             <i class=""fa fa-caret-up"" aria-hidden=""true"" style=""font-size:23px;""></i>
                         </button>
                         <button type=""button"" ng-click=""IncreaseFooter()"">

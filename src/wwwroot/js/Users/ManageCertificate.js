@@ -23,9 +23,7 @@ app.controller('manageCertificate', function ($scope, $http) {
         var saved = response.data;
         if (!saved) return;
         images = { HeaderImage: saved.headerImage, HeaderHeight: saved.headerHeight, FooterImage: saved.footerImage, FooterHeight: saved.footerHeight };
-        texts.forEach(function (name) {
-            $scope[name] = saved[name.charAt(0).toLowerCase() + name.slice(1)];
-        });
+        app.copyReply($scope, saved, texts);
         showImages();
     });
 

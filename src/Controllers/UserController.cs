@@ -7,8 +7,6 @@ namespace CRMSolution.Controllers
 {
     public class UserController : Controller
     {
-        /// <summary>The documents of My Profile, by the key that UploadDoc names.</summary>
-        private static readonly string[] DocTypes = { "Certificate", "Cheque", "PANCard", "AadharCardFront", "AadharCardBack", "TandC" };
         private static readonly string[] DocExtensions = { ".jpg", ".jpeg", ".pdf" };
         private const long MaxDocSize = 2 * 1024 * 1024;
         private const string BlankImage = "/images/blank.png";
@@ -155,7 +153,7 @@ namespace CRMSolution.Controllers
         [HttpPost]
         public async Task<IActionResult> UploadDoc(ProfileForm form)
         {
-            if (!DocTypes.Contains(form.Key))
+            if (form.Key == null || !UserDocument.ProfileDocTypes.ContainsKey(form.Key))
             {
                 return Json("Unknown document.");
             }

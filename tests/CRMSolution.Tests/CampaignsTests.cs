@@ -3,15 +3,8 @@ using System.Text.Json;
 
 namespace CRMSolution.Tests
 {
-    public class CampaignsTests : IClassFixture<CrmFactory>
+    public class CampaignsTests(CrmFactory factory) : IClassFixture<CrmFactory>
     {
-        private readonly CrmFactory factory;
-
-        public CampaignsTests(CrmFactory factory)
-        {
-            this.factory = factory;
-        }
-
         [Fact]
         public async Task TheCheckedUsersOfARoleEachGetTheMessage()
         {

@@ -3,15 +3,8 @@ using System.Text.Json;
 
 namespace CRMSolution.Tests
 {
-    public class HomeTests : IClassFixture<CrmFactory>
+    public class HomeTests(CrmFactory factory) : IClassFixture<CrmFactory>
     {
-        private readonly CrmFactory factory;
-
-        public HomeTests(CrmFactory factory)
-        {
-            this.factory = factory;
-        }
-
         [Fact]
         public async Task APendingPosSeesItsManagerAndTheDocumentsItHasNotUploaded()
         {

@@ -3,15 +3,8 @@ using System.Text.Json;
 
 namespace CRMSolution.Tests
 {
-    public class ManageCertificateTests : IClassFixture<CrmFactory>
+    public class ManageCertificateTests(CrmFactory factory) : IClassFixture<CrmFactory>
     {
-        private readonly CrmFactory factory;
-
-        public ManageCertificateTests(CrmFactory factory)
-        {
-            this.factory = factory;
-        }
-
         [Fact]
         public async Task ASavedTemplateIsReadBackAndASecondSaveReplacesIt()
         {

@@ -3,15 +3,8 @@ using System.Text.Json;
 
 namespace CRMSolution.Tests
 {
-    public class MyProfileTests : IClassFixture<CrmFactory>
+    public class MyProfileTests(CrmFactory factory) : IClassFixture<CrmFactory>
     {
-        private readonly CrmFactory factory;
-
-        public MyProfileTests(CrmFactory factory)
-        {
-            this.factory = factory;
-        }
-
         private static async Task<string> Post(HttpClient client, string action, Dictionary<string, string> values, string fileName = null)
         {
             var form = new MultipartFormDataContent();

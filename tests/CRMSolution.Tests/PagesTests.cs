@@ -2,15 +2,8 @@ using System.Net;
 
 namespace CRMSolution.Tests
 {
-    public class PagesTests : IClassFixture<CrmFactory>
+    public class PagesTests(CrmFactory factory) : IClassFixture<CrmFactory>
     {
-        private readonly CrmFactory factory;
-
-        public PagesTests(CrmFactory factory)
-        {
-            this.factory = factory;
-        }
-
         [Theory]
         [InlineData("/Master/ManageCertificate", "manageCertificate", "/js/Users/ManageCertificate.js")]
         [InlineData("/Setup/Campaigns", "campaign", "/js/Setup/Campaigns.js")]

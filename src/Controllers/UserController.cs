@@ -9,7 +9,8 @@ namespace CRMSolution.Controllers
     {
         private static readonly string[] DocExtensions = { ".jpg", ".jpeg", ".pdf" };
         private const long MaxDocSize = 2 * 1024 * 1024;
-        private const string BlankImage = "/images/blank.png";
+        /// <summary>Shown in place of a profile picture while none is uploaded.</summary>
+        public const string BlankImage = "/images/blank.png";
 
         private readonly CrmContext db;
         private readonly IWebHostEnvironment environment;

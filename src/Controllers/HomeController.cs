@@ -73,7 +73,7 @@ namespace CRMSolution.Controllers
                     rolename = e.User.Role.RoleName, userName = e.User.UserName,
                     firstname = e.FirstName, lastname = e.LastName, email = e.Email, mobile = e.Mobile, nomineename = e.NomineeName,
                     dob = e.Dob, addressline1 = e.AddressLine1, addressline2 = e.AddressLine2, addressline3 = e.AddressLine3,
-                    pincode = e.Pincode, motortype = e.MotorType, proposalNo = e.ProposalNo, quoteNo = e.QuoteNo,
+                    pincode = e.Pincode, motortype = e.MotorType, fueltype = e.FuelType, proposalNo = e.ProposalNo, quoteNo = e.QuoteNo,
                     engineNo = e.EngineNo, chesisno = e.ChassisNo
                 };
             var paymentUrl = configuration["PaymentGateway"] + "?enquiryno=" + Uri.EscapeDataString(e.Enquiryno)

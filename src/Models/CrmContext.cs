@@ -50,7 +50,7 @@ namespace CRMSolution.Models
                     Mobile = "9811111111", NomineeName = "Meera Singh", Dob = "05/06/1985", AddressLine1 = "22 Lake Road", AddressLine2 = "Sector 4",
                     AddressLine3 = "Noida", Pincode = "201301", NetPremium = 8000m, ServiceTax = 1440m, TotalPremium = 9440m, ProposalNo = "PR-7001",
                     QuoteNo = "QT-5001", PolicyType = "Comprehensive", Manufacturer = "Maruti Suzuki Swift", Variant = "VXI 1.2", Idv = 450000m,
-                    RegistrationYear = "2021", VehicleNo = "DL01AB1234", RtoName = "Delhi Central", MotorType = "Private Car",
+                    RegistrationYear = "2021", VehicleNo = "DL01AB1234", RtoName = "Delhi Central", MotorType = "Private Car", FuelType = "CNG",
                     EngineNo = "K12MN1234567", ChassisNo = "MA3EWDE1S00123456"
                 },
                 new Enquiry

@@ -37,6 +37,7 @@ namespace CRMSolution.Models
         public string VehicleNo { get; set; }
         public string RtoName { get; set; }
         public string MotorType { get; set; }
+        public string FuelType { get; set; }
         public string EngineNo { get; set; }
         public string ChassisNo { get; set; }
     }

@@ -31,6 +31,8 @@ namespace CRMSolution.Tests
             Assert.Equal("Maruti Suzuki Swift", info.GetProperty("manufacturername").GetString());
             Assert.Equal("2021", info.GetProperty("registartionYear").GetString());
             Assert.Equal("MA3EWDE1S00123456", info.GetProperty("chesisno").GetString());
+            Assert.Equal("CNG", info.GetProperty("fueltype").GetString());
+            Assert.Contains("Fuel : {{AfterQuoteEnquiryInfo.fueltype}}", await client.GetStringAsync("/"));
             Assert.Equal(1440m, info.GetProperty("serviceTax").GetDecimal());
             Assert.True(motor.GetProperty("isNotPayment").GetBoolean());
             Assert.EndsWith("?enquiryno=ENQ1001&amount=9440", motor.GetProperty("paymentUrl").GetString());

@@ -45,7 +45,7 @@ namespace CRMSolution.Models
             Enquiries.AddRange(
                 new Enquiry
                 {
-                    Enquiryno = "ENQ1001", Product = "Motor", UserId = 3, IsPaid = false, CompanyLogo = "/images/blank.png", CompanyName = "Sample General Insurance",
+                    Enquiryno = "ENQ1001", Product = "Motor", UserId = 3, IsPaid = false, CompanyLogo = Controllers.UserController.BlankImage, CompanyName = "Sample General Insurance",
                     EnquiryDate = new DateTime(2026, 11, 2), FirstName = "Vikram", LastName = "Singh", Email = "vikram.singh@example.com",
                     Mobile = "9811111111", NomineeName = "Meera Singh", Dob = "05/06/1985", AddressLine1 = "22 Lake Road", AddressLine2 = "Sector 4",
                     AddressLine3 = "Noida", Pincode = "201301", NetPremium = 8000m, ServiceTax = 1440m, TotalPremium = 9440m, ProposalNo = "PR-7001",
@@ -55,7 +55,7 @@ namespace CRMSolution.Models
                 },
                 new Enquiry
                 {
-                    Enquiryno = "ENQ1002", Product = "Health", UserId = 3, IsPaid = true, CompanyLogo = "/images/blank.png", CompanyName = "Sample Health Insurance",
+                    Enquiryno = "ENQ1002", Product = "Health", UserId = 3, IsPaid = true, CompanyLogo = Controllers.UserController.BlankImage, CompanyName = "Sample Health Insurance",
                     EnquiryDate = new DateTime(2026, 11, 20), FirstName = "Sunita", LastName = "Iyer", Email = "sunita.iyer@example.com",
                     Mobile = "9822222222", NomineeName = "Arjun Iyer", Dob = "17/09/1978", AddressLine1 = "8 Temple Street", AddressLine2 = "Mylapore",
                     AddressLine3 = "Chennai", Pincode = "600004", NetPremium = 15000m, ServiceTax = 2700m, TotalPremium = 17700m, ProposalNo = "PR-7002",
